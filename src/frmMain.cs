@@ -40,8 +40,8 @@ namespace V1_Connect
         private void frmMain_Load(object sender, System.EventArgs e)
         {
             if (Properties.Settings.Default.ShowTitlebar == true) ShowTitlebar(); else HideTitlebar();
-            this.Left = Properties.Settings.Default.StartupX;
-            this.Top = Properties.Settings.Default.StartupY;
+            // Both at once: a move saves the position, so setting Left alone would overwrite StartupY.
+            this.Location = new Point(Properties.Settings.Default.StartupX, Properties.Settings.Default.StartupY);
 
             dot1.segmentOn = Properties.Settings.Default.dot1On;
             dot2.segmentOn = Properties.Settings.Default.dot2On;
