@@ -132,14 +132,14 @@ namespace V1_Connect.Tests
         /// Reads what the program has written, while the UI thread runs, until the given character
         /// comes; false if it doesn't come in time.
         /// </summary>
-        public bool Received(char command, int milliseconds = 5000)
+        public bool Received(char command)
         {
             return Harness.Pump(() =>
             {
                 while (Device.BytesToRead > 0)
                     if (Device.ReadChar() == command) return true;
                 return false;
-            }, milliseconds);
+            });
         }
 
         public void Dispose()
