@@ -69,7 +69,7 @@ namespace V1_Connect.Tests
 
         /// <summary>
         /// Gives the program settings that nothing has saved yet, as on a first start: Mono keeps
-        /// them under XDG_DATA_HOME, here a new folder, read by a new Settings.Default.
+        /// them under XDG_DATA_HOME, here a folder emptied first, read by a new Settings.Default.
         /// </summary>
         public static void Defaults()
         {
