@@ -216,7 +216,8 @@ namespace V1_Connect
                                 // Character 1 is the bar count, and character 0 is not read. For
                                 // "5", dot1 to dot5 light and dot6 to dot8 clear. A non-digit
                                 // throws FormatException, which is not a timeout, so it reaches
-                                // the outer catch and ends the reading loop.
+                                // the outer catch, which closes the port and ends the reading
+                                // loop.
                                 int bars = int.Parse("" + data[1]);
                                 dot1.on = bars >= 1;
                                 dot2.on = bars >= 2;
@@ -262,7 +263,7 @@ namespace V1_Connect
                         }
                     }
                 }
-                catch (Exception) { }
+                catch (Exception) { ClosePort(); }
             }
             // Reached when the port fails to open or the loop ends. It aborts the thread stored in
             // backgroundThread, which is the thread running this method when it was started from

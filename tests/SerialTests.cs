@@ -73,6 +73,12 @@ namespace V1_Connect.Tests
                 detector.Device.ReadExisting();
                 Assert.True(detector.Received('p'));
                 Assert.Equal("0000000000000000", Display(form));
+
+                // A 17-character frame with a letter for the bars ends the reading, and the port
+                // closes, so the label tells the user.
+                detector.Send("0x000000000000000 ");
+                Assert.True(Pump(() => Get<Label>(form, "lblConnection").Text == "Not Connected"));
+                Assert.False(Get<SerialPort>(form, "v1SerialPort").IsOpen);
             }
         }
 
