@@ -97,8 +97,9 @@ namespace V1_Connect
         /// <summary>
         /// Closes any earlier session first, then opens the port at 9600 baud, 8 data bits, no
         /// parity, one stop bit and no handshake. The 250 ms ReadTimeout is what makes ReadTo in
-        /// ReadData throw TimeoutException when the line goes quiet. On failure it shows a message
-        /// box from the calling thread and returns false, with the label set to Not Connected.
+        /// ReadData throw TimeoutException when the line goes quiet. On failure it closes the port,
+        /// shows a message box from the calling thread and returns false, with the label set to Not
+        /// Connected.
         /// </summary>
         private bool OpenPort(string portName)
         {
@@ -124,6 +125,7 @@ namespace V1_Connect
             }
             catch (Exception e)
             {
+                ClosePort();
                 System.Windows.Forms.MessageBox.Show("Error opening port: \n" + e.Message, "Error",MessageBoxButtons.OK,MessageBoxIcon.Stop);
             }
             UpdateLabel("Not Connected");
