@@ -481,6 +481,7 @@ namespace V1_Connect
             sevenSeg.E = on;
             sevenSeg.F = on;
             sevenSeg.G = on;
+            sevenSeg.dp = on;
             arrows.FRONT = on;
             arrows.SIDES = on;
             arrows.BACK = on;
