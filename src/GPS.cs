@@ -105,6 +105,7 @@ namespace V1_Connect
                 }
                 catch (Exception)
                 {
+                    ClosePort();
                 }
             }
         }
