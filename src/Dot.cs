@@ -26,6 +26,7 @@ namespace V1_Connect
 
             Brush brushOn = new SolidBrush(c);
             pe.Graphics.FillEllipse(brushOn, 0, 0, s, s);
+            brushOn.Dispose();
             base.OnPaint(pe);
         }
     }

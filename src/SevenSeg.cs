@@ -101,6 +101,8 @@ namespace V1_Connect
             DrawE(pe.Graphics, E);
             DrawF(pe.Graphics, F);
             DrawG(pe.Graphics, G);
+            segOn.Dispose();
+            segOff.Dispose();
 
             base.OnPaint(pe);
         }
