@@ -1,5 +1,5 @@
 /*
- * The jobs of the window itself: start (J1), Options (J7), title bar (J8) and position (J10).
+ * The jobs of the window itself: start, Options, title bar and position.
  */
 using System.Drawing;
 using System.Linq;

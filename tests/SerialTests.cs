@@ -1,6 +1,6 @@
 /*
- * The jobs that talk to the devices, each on a pseudo-terminal pair: connect (J2), mirror the
- * display (J3), log with GPS fields (J4, J5), button commands (J6) and exit (J9).
+ * The jobs that talk to the devices, each on a pseudo-terminal pair: connect, mirror the display,
+ * log with GPS fields, button commands and exit.
  */
 using System;
 using System.IO;
