@@ -20,30 +20,30 @@ namespace V1_Connect
 
         protected override void OnPaint(PaintEventArgs pe)
         {
-            Brush brushOn;
+            Brush brush;
             Color c;
             Point[] pts;
 
             c = segmentOff;
             if (FRONT) c = segmentOn;
-            brushOn = new SolidBrush(c);
+            brush = new SolidBrush(c);
             pts = new Point[] {new Point(62,0), new Point(125,65), new Point(100,65), new Point(100,75), new Point(25,75), new Point(25,65), new Point(0,65)};
-            pe.Graphics.FillPolygon(brushOn, pts);
-            brushOn.Dispose();
+            pe.Graphics.FillPolygon(brush, pts);
+            brush.Dispose();
 
             c = segmentOff;
             if (SIDES) c = segmentOn;
-            brushOn = new SolidBrush(c);
+            brush = new SolidBrush(c);
             pts = new Point[] { new Point(0, 100), new Point(25, 85), new Point(25, 94), new Point(100, 94), new Point(100, 85), new Point(125, 100), new Point(100, 115), new Point(100, 107), new Point(25, 107), new Point(25, 115)};
-            pe.Graphics.FillPolygon(brushOn, pts);
-            brushOn.Dispose();
+            pe.Graphics.FillPolygon(brush, pts);
+            brush.Dispose();
 
             c = segmentOff;
             if (BACK) c = segmentOn;
-            brushOn = new SolidBrush(c);
+            brush = new SolidBrush(c);
             pts = new Point[] { new Point(62,160), new Point(125,135), new Point(100,135), new Point(100, 125), new Point(25, 125), new Point(25, 135), new Point(0, 135) };
-            pe.Graphics.FillPolygon(brushOn, pts);
-            brushOn.Dispose();
+            pe.Graphics.FillPolygon(brush, pts);
+            brush.Dispose();
 
             base.OnPaint(pe);
         }

@@ -18,15 +18,15 @@ namespace V1_Connect
 
         protected override void OnPaint(PaintEventArgs pe)
         {
-            int s = 15;
+            int size = 15;
 
             Color c = segmentOff;
 
             if (on) c = segmentOn;
 
-            Brush brushOn = new SolidBrush(c);
-            pe.Graphics.FillEllipse(brushOn, 0, 0, s, s);
-            brushOn.Dispose();
+            Brush brush = new SolidBrush(c);
+            pe.Graphics.FillEllipse(brush, 0, 0, size, size);
+            brush.Dispose();
             base.OnPaint(pe);
         }
     }
