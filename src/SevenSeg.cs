@@ -1,7 +1,7 @@
 /*
  * Draws a single seven-segment digit as seven filled hexagons, each lit or unlit according to the
  * public flags A to G. Callers set the flags and colors, then repaint. OnPaint builds one brush
- * per color and passes it to the seven Draw methods, which compute their polygons from segWidth,
+ * per color in a field for the seven Draw methods, which compute their polygons from segWidth,
  * segHeight and spacer. With the defaults (30, 10, 1) the digit fills a 50 by 94 pixel area, and
  * the control's size is fixed from those fields when it is constructed.
  */

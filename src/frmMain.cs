@@ -362,8 +362,8 @@ namespace V1_Connect
 
                     try
                     {
-                        // A hold of 800 ms writes "m" and a hold of 2000 ms writes "c"; a total of
-                        // exactly 0 writes nothing. Write errors are ignored.
+                        // A press of up to 1500 ms writes "m" and a longer one writes "c"; a total
+                        // of exactly 0 writes nothing. Write errors are ignored.
                         if (total > 0 & total <= 1500)
                         {
                             // mute
